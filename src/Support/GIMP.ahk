@@ -1,0 +1,3 @@
+; GIMP: cicha instalacja pobranego instalatora (parametr 1: nazwa pliku w downloads)
+RunWait, downloads\%1% /VERYSILENT /NORESTART
+ExitApp
